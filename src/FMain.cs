@@ -56,6 +56,10 @@ namespace ConfiguradorAutotrade
             if (tipoOpcao == "B") radioButtonBinaria.Checked = true;
 
             // MARTINGALE
+            String sorosgaleVelaSinal = ini.IniReadString("martingale", "sorosgale_velasinal", "V");
+            if (sorosgaleVelaSinal == "V") radioButtonSorosgaleProximaVela.Checked = true;
+            if (sorosgaleVelaSinal == "S") radioButtonSorosgaleProximoSinal.Checked = true;
+
             String tipoMartingale = ini.IniReadString("martingale", "tipo_martingale", "N");
             if (tipoMartingale == "N")
             {
@@ -97,10 +101,6 @@ namespace ConfiguradorAutotrade
             comboBoxCiclosSorosgale.Text = ini.IniReadString("martingale", "sorosgale_ciclo", "1");
             if (tipoMartingale == "SG")
                 checkBoxUsarBanca.Checked = ini.IniReadBool("martingale", "sorosgale_usarbanca", false);
-
-            String sorosgaleVelaSinal = ini.IniReadString("martingale", "sorosgale_velasinal", "V");
-            if (sorosgaleVelaSinal == "V") radioButtonSorosgaleProximaVela.Checked = true;
-            if (sorosgaleVelaSinal == "S") radioButtonSorosgaleProximoSinal.Checked = true;
 
             decimalBoxSorosgaleQtdeGale.Text = ini.IniReadString("martingale", "sorosgale_qtdegale", "0");
 
