@@ -56,6 +56,7 @@ namespace ConfiguradorAutotrade
             if (tipoOpcao == "B") radioButtonBinaria.Checked = true;
 
             // MARTINGALE
+            // vela/sinal do sorosgale lido antes do tipo, pois seu CheckedChanged habilita o grupo SOROSGALE
             String sorosgaleVelaSinal = ini.IniReadString("martingale", "sorosgale_velasinal", "V");
             if (sorosgaleVelaSinal == "V") radioButtonSorosgaleProximaVela.Checked = true;
             if (sorosgaleVelaSinal == "S") radioButtonSorosgaleProximoSinal.Checked = true;
