@@ -56,7 +56,8 @@ namespace ConfiguradorAutotrade
             if (tipoOpcao == "B") radioButtonBinaria.Checked = true;
 
             // MARTINGALE
-            // vela/sinal do sorosgale lido antes do tipo, pois seu CheckedChanged habilita o grupo SOROSGALE
+            // vela/sinal e usar banca do sorosgale lidos antes do tipo, pois seus CheckedChanged habilitam o grupo SOROSGALE
+            checkBoxUsarBanca.Checked = ini.IniReadBool("martingale", "sorosgale_usarbanca", false);
             String sorosgaleVelaSinal = ini.IniReadString("martingale", "sorosgale_velasinal", "V");
             if (sorosgaleVelaSinal == "V") radioButtonSorosgaleProximaVela.Checked = true;
             if (sorosgaleVelaSinal == "S") radioButtonSorosgaleProximoSinal.Checked = true;
@@ -100,8 +101,6 @@ namespace ConfiguradorAutotrade
             decimalBoxCapitalSorosGale.Text = ini.IniReadString("martingale", "sorosgale_capital", "0");
             decimalBoxPayoutSorosGale.Text = ini.IniReadString("martingale", "sorosgale_payout", "80");
             comboBoxCiclosSorosgale.Text = ini.IniReadString("martingale", "sorosgale_ciclo", "1");
-            if (tipoMartingale == "SG")
-                checkBoxUsarBanca.Checked = ini.IniReadBool("martingale", "sorosgale_usarbanca", false);
 
             decimalBoxSorosgaleQtdeGale.Text = ini.IniReadString("martingale", "sorosgale_qtdegale", "0");
 
@@ -120,6 +119,7 @@ namespace ConfiguradorAutotrade
             if (verificaAtivoFechado != "S") checkBoxChecarAtivoFechado.Checked = false;
             if (horarioServidor != "N") checkBoxHorarioServidor.Checked = true;
             if (tendenciaAtivo != "S") checkBoxTendencia.Checked = false; else checkBoxTendencia.Checked = true;
+            panelTendencia.Enabled = checkBoxTendencia.Checked;
 
             // Tendencias
             String tipoTendencia = ini.IniReadString("controle", "tipo_tendencia", "F");
@@ -253,22 +253,22 @@ namespace ConfiguradorAutotrade
         {
             if (radioButtonSorosGale.Checked)
             {
-                if (!checkBoxUsarBanca.Checked && Convert.ToDecimal(decimalBoxCapitalSorosGale.Text) <= 0)
+                if (!checkBoxUsarBanca.Checked && (!decimal.TryParse(decimalBoxCapitalSorosGale.Text, out decimal capital) || capital <= 0))
                 {
                     MessageBox.Show("Deve informar o [Capital] no sorosgale");
                     return false;
                 }
-                if (Convert.ToDecimal(decimalBoxPayoutSorosGale.Text) <= 0)
+                if (!decimal.TryParse(decimalBoxPayoutSorosGale.Text, out decimal payout) || payout <= 0)
                 {
                     MessageBox.Show("Deve informar o [Payout] no sorosgale");
                     return false;
                 }
-                if (comboBoxTipoSorosgale.SelectedIndex == 0 && Convert.ToInt32(comboBoxCiclosSorosgale.Text) > 8)
+                if (comboBoxTipoSorosgale.SelectedIndex == 0 && (!int.TryParse(comboBoxCiclosSorosgale.Text, out int ciclos) || ciclos > 8))
                 {
                     MessageBox.Show("Para o perfil [CONSERVADOR] o maximmo de ciclos são 8.");
                     return false;
                 }
-                if (comboBoxTipoSorosgale.SelectedIndex == 1 && Convert.ToInt32(comboBoxCiclosSorosgale.Text) > 10)
+                if (comboBoxTipoSorosgale.SelectedIndex == 1 && (!int.TryParse(comboBoxCiclosSorosgale.Text, out ciclos) || ciclos > 10))
                 {
                     MessageBox.Show("Para o perfil [MODERADO] o maximmo de ciclos são 10.");
                     return false;
@@ -278,19 +278,19 @@ namespace ConfiguradorAutotrade
             if (checkBoxTendencia.Checked)
                 if (comboBoxTipoTendencia.SelectedIndex == 2)
                 {
-                    if (Convert.ToDecimal(decimalBoxPeridoFast.Text) < 1 || Convert.ToDecimal(decimalBoxPeridoFast.Text) > 100)
+                    if (!decimal.TryParse(decimalBoxPeridoFast.Text, out decimal periodoFast) || periodoFast < 1 || periodoFast > 100)
                     {
                         MessageBox.Show("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).");
                         return false;
                     }
-                    if (Convert.ToDecimal(decimalBoxPeridoSlow.Text) < 1 || Convert.ToDecimal(decimalBoxPeridoSlow.Text) > 100)
+                    if (!decimal.TryParse(decimalBoxPeridoSlow.Text, out decimal periodoSlow) || periodoSlow < 1 || periodoSlow > 100)
                     {
                         MessageBox.Show("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).");
                         return false;
                     }
                 }
 
-            if (Convert.ToDecimal(decimalBoxPreco.Text) <= 0)
+            if (!decimal.TryParse(decimalBoxPreco.Text, out decimal preco) || preco <= 0)
             {
                 MessageBox.Show("Deve informar o [Preço] na aba TRADE.");
                 return false;

@@ -139,6 +139,13 @@ public class FMainTests : IDisposable
 
     [Theory]
     [InlineData("Deve informar o [Preço] na aba TRADE.", "decimalBoxPreco=0")]
+    [InlineData("Deve informar o [Preço] na aba TRADE.", "decimalBoxPreco=")]
+    [InlineData("Deve informar o [Capital] no sorosgale", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=")]
+    [InlineData("Deve informar o [Payout] no sorosgale", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "decimalBoxPayoutSorosGale=")]
+    [InlineData("Para o perfil [CONSERVADOR] o maximmo de ciclos são 8.", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "comboBoxCiclosSorosgale=x")]
+    [InlineData("Para o perfil [MODERADO] o maximmo de ciclos são 10.", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "comboBoxTipoSorosgale=Moderado", "comboBoxCiclosSorosgale=x")]
+    [InlineData("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeridoFast=")]
+    [InlineData("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeridoSlow=")]
     [InlineData("Deve informar o [Capital] no sorosgale", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=0")]
     [InlineData(Salvo, "radioButtonSorosGale=True", "checkBoxUsarBanca=True", "decimalBoxCapitalSorosGale=0", "comboBoxTipoSorosgale=Agressivo", "comboBoxCiclosSorosgale=12")]
     [InlineData("Deve informar o [Payout] no sorosgale", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "decimalBoxPayoutSorosGale=0")]
