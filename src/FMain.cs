@@ -119,7 +119,7 @@ namespace ConfiguradorAutotrade
             if (verificaAtivoFechado != "S") checkBoxChecarAtivoFechado.Checked = false;
             if (horarioServidor != "N") checkBoxHorarioServidor.Checked = true;
             if (tendenciaAtivo != "S") checkBoxTendencia.Checked = false; else checkBoxTendencia.Checked = true;
-            panelTendencia.Enabled = checkBoxTendencia.Checked;
+            checkBoxTendencia_CheckedChanged(this, EventArgs.Empty);
 
             // Tendencias
             String tipoTendencia = ini.IniReadString("controle", "tipo_tendencia", "F");
