@@ -131,8 +131,8 @@ namespace ConfiguradorAutotrade
 
             comboBoxMaRapida.Text = ini.IniReadString("controle", "mafast_tipo", "EMA");
             comboBoxMaLenta.Text = ini.IniReadString("controle", "maslow_tipo", "SMA");
-            decimalBoxPeridoFast.Text = ini.IniReadString("controle", "mafast", "14");
-            decimalBoxPeridoSlow.Text = ini.IniReadString("controle", "maslow", "100");
+            decimalBoxPeriodoFast.Text = ini.IniReadString("controle", "mafast", "14");
+            decimalBoxPeriodoSlow.Text = ini.IniReadString("controle", "maslow", "100");
             comboBoxTimeFrame.Text = ini.IniReadString("controle", "timeframe_tendencia_custom", "M5");
 
             // GERENCIAMENTO
@@ -233,8 +233,8 @@ namespace ConfiguradorAutotrade
 
             ini.IniWriteString("controle", "mafast_tipo", comboBoxMaRapida.Text);
             ini.IniWriteString("controle", "maslow_tipo", comboBoxMaLenta.Text);
-            ini.IniWriteString("controle", "mafast", decimalBoxPeridoFast.Text);
-            ini.IniWriteString("controle", "maslow", decimalBoxPeridoSlow.Text);
+            ini.IniWriteString("controle", "mafast", decimalBoxPeriodoFast.Text);
+            ini.IniWriteString("controle", "maslow", decimalBoxPeriodoSlow.Text);
             ini.IniWriteString("controle", "timeframe_tendencia_custom", comboBoxTimeFrame.Text);
 
             // GERENCIAMENTO
@@ -278,12 +278,12 @@ namespace ConfiguradorAutotrade
             if (checkBoxTendencia.Checked)
                 if (comboBoxTipoTendencia.SelectedIndex == 2)
                 {
-                    if (!decimal.TryParse(decimalBoxPeridoFast.Text, out decimal periodoFast) || periodoFast < 1 || periodoFast > 100)
+                    if (!decimal.TryParse(decimalBoxPeriodoFast.Text, out decimal periodoFast) || periodoFast < 1 || periodoFast > 100)
                     {
                         MessageBox.Show("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).");
                         return false;
                     }
-                    if (!decimal.TryParse(decimalBoxPeridoSlow.Text, out decimal periodoSlow) || periodoSlow < 1 || periodoSlow > 100)
+                    if (!decimal.TryParse(decimalBoxPeriodoSlow.Text, out decimal periodoSlow) || periodoSlow < 1 || periodoSlow > 100)
                     {
                         MessageBox.Show("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).");
                         return false;
@@ -358,20 +358,20 @@ namespace ConfiguradorAutotrade
             buttonSorosGale_Click();
         }
 
-        private void buttonBuscarArqwuivoLicenca_Click(object sender, EventArgs e)
+        private void buttonBuscarArquivoLicenca_Click(object sender, EventArgs e)
         {
             openFileDialogLicenca.Filter = "Licenca (*.aut)|*.aut";
             openFileDialogLicenca.Title = "Arquivo de licença";
             DialogResult caixa = openFileDialogLicenca.ShowDialog();
             if (caixa == DialogResult.OK)
             {
-                textBoxArquvoLicenca.Text = openFileDialogLicenca.FileName;
+                textBoxArquivoLicenca.Text = openFileDialogLicenca.FileName;
             }
         }
 
         private void buttonAtivacao_Click(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(textBoxArquvoLicenca.Text))
+            if (String.IsNullOrEmpty(textBoxArquivoLicenca.Text))
             {
                 MessageBox.Show("Informe o arquivo de licenca que voce recebeu.");
                 return;
@@ -380,7 +380,7 @@ namespace ConfiguradorAutotrade
             if (System.IO.File.Exists("licenca.aut"))
                 System.IO.File.Delete("licenca.aut");
 
-            System.IO.File.Copy(textBoxArquvoLicenca.Text, "licenca.aut");
+            System.IO.File.Copy(textBoxArquivoLicenca.Text, "licenca.aut");
             MessageBox.Show("Ativado com sucesso.");
         }
 
@@ -509,10 +509,10 @@ namespace ConfiguradorAutotrade
             this.label27 = new Label();
             this.comboBoxMaLenta = new ComboBox();
             this.label24 = new Label();
-            this.decimalBoxPeridoSlow = new DecimalBox();
+            this.decimalBoxPeriodoSlow = new DecimalBox();
             this.panel6 = new Panel();
             this.label26 = new Label();
-            this.decimalBoxPeridoFast = new DecimalBox();
+            this.decimalBoxPeriodoFast = new DecimalBox();
             this.label23 = new Label();
             this.comboBoxMaRapida = new ComboBox();
             this.label25 = new Label();
@@ -529,8 +529,8 @@ namespace ConfiguradorAutotrade
             this.decimalBoxAjuste2 = new DecimalBox();
             this.decimalBoxAjuste1 = new DecimalBox();
             this.tabPageAtivacao = new TabPage();
-            this.buttonBuscarArqwuivoLicenca = new Button();
-            this.textBoxArquvoLicenca = new TextBox();
+            this.buttonBuscarArquivoLicenca = new Button();
+            this.textBoxArquivoLicenca = new TextBox();
             this.label12 = new Label();
             this.buttonAtivacao = new Button();
             this.buttonCancelar = new Button();
@@ -1388,7 +1388,7 @@ namespace ConfiguradorAutotrade
             this.panel8.Controls.Add(this.label27);
             this.panel8.Controls.Add(this.comboBoxMaLenta);
             this.panel8.Controls.Add(this.label24);
-            this.panel8.Controls.Add(this.decimalBoxPeridoSlow);
+            this.panel8.Controls.Add(this.decimalBoxPeriodoSlow);
             this.panel8.Location = new Point(6, 50);
             this.panel8.Name = "panel8";
             this.panel8.Size = new Size(139, 46);
@@ -1426,19 +1426,19 @@ namespace ConfiguradorAutotrade
             this.label24.TabIndex = 31;
             this.label24.Text = "MA Lenta";
             // 
-            // decimalBoxPeridoSlow
+            // decimalBoxPeriodoSlow
             // 
-            this.decimalBoxPeridoSlow.Location = new Point(80, 22);
-            this.decimalBoxPeridoSlow.Name = "decimalBoxPeridoSlow";
-            this.decimalBoxPeridoSlow.Size = new Size(47, 20);
-            this.decimalBoxPeridoSlow.TabIndex = 35;
-            this.decimalBoxPeridoSlow.Text = "100";
+            this.decimalBoxPeriodoSlow.Location = new Point(80, 22);
+            this.decimalBoxPeriodoSlow.Name = "decimalBoxPeriodoSlow";
+            this.decimalBoxPeriodoSlow.Size = new Size(47, 20);
+            this.decimalBoxPeriodoSlow.TabIndex = 35;
+            this.decimalBoxPeriodoSlow.Text = "100";
             // 
             // panel6
             // 
             this.panel6.BorderStyle = BorderStyle.FixedSingle;
             this.panel6.Controls.Add(this.label26);
-            this.panel6.Controls.Add(this.decimalBoxPeridoFast);
+            this.panel6.Controls.Add(this.decimalBoxPeriodoFast);
             this.panel6.Controls.Add(this.label23);
             this.panel6.Controls.Add(this.comboBoxMaRapida);
             this.panel6.Location = new Point(6, 3);
@@ -1456,13 +1456,13 @@ namespace ConfiguradorAutotrade
             this.label26.TabIndex = 36;
             this.label26.Text = "Periodo";
             // 
-            // decimalBoxPeridoFast
+            // decimalBoxPeriodoFast
             // 
-            this.decimalBoxPeridoFast.Location = new Point(78, 18);
-            this.decimalBoxPeridoFast.Name = "decimalBoxPeridoFast";
-            this.decimalBoxPeridoFast.Size = new Size(47, 20);
-            this.decimalBoxPeridoFast.TabIndex = 37;
-            this.decimalBoxPeridoFast.Text = "14";
+            this.decimalBoxPeriodoFast.Location = new Point(78, 18);
+            this.decimalBoxPeriodoFast.Name = "decimalBoxPeriodoFast";
+            this.decimalBoxPeriodoFast.Size = new Size(47, 20);
+            this.decimalBoxPeriodoFast.TabIndex = 37;
+            this.decimalBoxPeriodoFast.Text = "14";
             // 
             // label23
             // 
@@ -1630,8 +1630,8 @@ namespace ConfiguradorAutotrade
             // 
             // tabPageAtivacao
             // 
-            this.tabPageAtivacao.Controls.Add(this.buttonBuscarArqwuivoLicenca);
-            this.tabPageAtivacao.Controls.Add(this.textBoxArquvoLicenca);
+            this.tabPageAtivacao.Controls.Add(this.buttonBuscarArquivoLicenca);
+            this.tabPageAtivacao.Controls.Add(this.textBoxArquivoLicenca);
             this.tabPageAtivacao.Controls.Add(this.label12);
             this.tabPageAtivacao.Controls.Add(this.buttonAtivacao);
             this.tabPageAtivacao.Location = new Point(4, 22);
@@ -1642,23 +1642,23 @@ namespace ConfiguradorAutotrade
             this.tabPageAtivacao.Text = "9-Ativaçao";
             this.tabPageAtivacao.UseVisualStyleBackColor = true;
             // 
-            // buttonBuscarArqwuivoLicenca
+            // buttonBuscarArquivoLicenca
             // 
-            this.buttonBuscarArqwuivoLicenca.Location = new Point(382, 36);
-            this.buttonBuscarArqwuivoLicenca.Name = "buttonBuscarArqwuivoLicenca";
-            this.buttonBuscarArqwuivoLicenca.Size = new Size(75, 23);
-            this.buttonBuscarArqwuivoLicenca.TabIndex = 15;
-            this.buttonBuscarArqwuivoLicenca.Text = "Buscar";
-            this.buttonBuscarArqwuivoLicenca.UseVisualStyleBackColor = true;
-            this.buttonBuscarArqwuivoLicenca.Click += new EventHandler(this.buttonBuscarArqwuivoLicenca_Click);
+            this.buttonBuscarArquivoLicenca.Location = new Point(382, 36);
+            this.buttonBuscarArquivoLicenca.Name = "buttonBuscarArquivoLicenca";
+            this.buttonBuscarArquivoLicenca.Size = new Size(75, 23);
+            this.buttonBuscarArquivoLicenca.TabIndex = 15;
+            this.buttonBuscarArquivoLicenca.Text = "Buscar";
+            this.buttonBuscarArquivoLicenca.UseVisualStyleBackColor = true;
+            this.buttonBuscarArquivoLicenca.Click += new EventHandler(this.buttonBuscarArquivoLicenca_Click);
             // 
-            // textBoxArquvoLicenca
+            // textBoxArquivoLicenca
             // 
-            this.textBoxArquvoLicenca.Location = new Point(22, 36);
-            this.textBoxArquvoLicenca.Name = "textBoxArquvoLicenca";
-            this.textBoxArquvoLicenca.ReadOnly = true;
-            this.textBoxArquvoLicenca.Size = new Size(354, 20);
-            this.textBoxArquvoLicenca.TabIndex = 14;
+            this.textBoxArquivoLicenca.Location = new Point(22, 36);
+            this.textBoxArquivoLicenca.Name = "textBoxArquivoLicenca";
+            this.textBoxArquivoLicenca.ReadOnly = true;
+            this.textBoxArquivoLicenca.Size = new Size(354, 20);
+            this.textBoxArquivoLicenca.TabIndex = 14;
             // 
             // label12
             // 
@@ -1810,8 +1810,8 @@ namespace ConfiguradorAutotrade
         private Panel panel5;
         private Label label14;
         private ComboBox comboBoxCiclosSorosgale;
-        private Button buttonBuscarArqwuivoLicenca;
-        private TextBox textBoxArquvoLicenca;
+        private Button buttonBuscarArquivoLicenca;
+        private TextBox textBoxArquivoLicenca;
         private Label label12;
         private OpenFileDialog openFileDialogLicenca;
         private GroupBox groupBoxGerenciamentoValor;
@@ -1860,10 +1860,10 @@ namespace ConfiguradorAutotrade
         private CheckBox checkBoxTendencia;
         private Panel panel8;
         private Label label27;
-        private DecimalBox decimalBoxPeridoSlow;
+        private DecimalBox decimalBoxPeriodoSlow;
         private Panel panel6;
         private Label label26;
-        private DecimalBox decimalBoxPeridoFast;
+        private DecimalBox decimalBoxPeriodoFast;
         private Label label23;
         private ComboBox comboBoxMaRapida;
     }

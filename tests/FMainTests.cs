@@ -120,7 +120,7 @@ public class FMainTests : IDisposable
             "comboBoxTipoSorosgale=Moderado", "decimalBoxCapitalSorosGale=500", "decimalBoxPayoutSorosGale=90",
             "comboBoxCiclosSorosgale=6", "decimalBoxSorosgaleQtdeGale=1", "radioButtonSorosgaleProximoSinal=True", "checkBoxHorarioServidor=True",
             "comboBoxFusoHorario=America/Sao_Paulo", "checkBoxTendencia=True", "comboBoxTipoTendencia=FRACA",
-            "comboBoxMaRapida=SMA", "comboBoxMaLenta=EMA", "decimalBoxPeridoFast=9", "decimalBoxPeridoSlow=50",
+            "comboBoxMaRapida=SMA", "comboBoxMaLenta=EMA", "decimalBoxPeriodoFast=9", "decimalBoxPeriodoSlow=50",
             "comboBoxTimeFrame=M15", "decimalBoxTake=10", "decimalBoxStop=5", "checkBoxGerenciamentoPercentual=True" };
         using (FMain form = Abrir())
         {
@@ -149,11 +149,11 @@ public class FMainTests : IDisposable
     [InlineData("Para o perfil [CONSERVADOR] o maximmo de ciclos são 8.", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "comboBoxCiclosSorosgale=9")]
     [InlineData("Para o perfil [MODERADO] o maximmo de ciclos são 10.", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "comboBoxTipoSorosgale=Moderado", "comboBoxCiclosSorosgale=x")]
     [InlineData("Para o perfil [MODERADO] o maximmo de ciclos são 10.", "radioButtonSorosGale=True", "decimalBoxCapitalSorosGale=100", "comboBoxTipoSorosgale=Moderado", "comboBoxCiclosSorosgale=11")]
-    [InlineData("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeridoFast=")]
-    [InlineData("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeridoFast=0")]
-    [InlineData("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeridoSlow=")]
-    [InlineData("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeridoSlow=101")]
-    [InlineData(Salvo, "checkBoxTendencia=True", "comboBoxTipoTendencia=FORTE", "decimalBoxPeridoSlow=101")]
+    [InlineData("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeriodoFast=")]
+    [InlineData("Valor validos para PERIODO [MA Rapida], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeriodoFast=0")]
+    [InlineData("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeriodoSlow=")]
+    [InlineData("Valor validos para PERIODO [MA Lenta], deve ser maior que (0) e no maximo (100).", "checkBoxTendencia=True", "comboBoxTipoTendencia=CUSTOMIZADA", "decimalBoxPeriodoSlow=101")]
+    [InlineData(Salvo, "checkBoxTendencia=True", "comboBoxTipoTendencia=FORTE", "decimalBoxPeriodoSlow=101")]
     public void SalvarSoGravaQuandoAsValidacoesPassam(string mensagem, params string[] campos)
     {
         using (FMain form = Abrir())
@@ -237,7 +237,7 @@ public class FMainTests : IDisposable
             Button ativacao = Achar<Button>(form, "buttonAtivacao");
             Assert.Equal("Informe o arquivo de licenca que voce recebeu.", Mensagem(ativacao.PerformClick));
             Assert.Equal("antiga", File.ReadAllText("licenca.aut"));
-            Definir(form, new[] { "textBoxArquvoLicenca=" + Path.Combine(Environment.CurrentDirectory, "recebida.aut") });
+            Definir(form, new[] { "textBoxArquivoLicenca=" + Path.Combine(Environment.CurrentDirectory, "recebida.aut") });
             Assert.Equal("Ativado com sucesso.", Mensagem(ativacao.PerformClick));
             Assert.Equal("nova", File.ReadAllText("licenca.aut"));
         }
