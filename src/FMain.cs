@@ -66,22 +66,22 @@ namespace ConfiguradorAutotrade
             if (tipoMartingale == "N")
             {
                 radioButtonNenhumGale.Checked = true;
-                buttonNenhumGale_Click();
+                HabilitarNenhumGale();
             }
             if (tipoMartingale == "M")
             {
                 radioButtonMartingale.Checked = true;
-                buttonMartingale_Click();
+                HabilitarMartingale();
             }
             if (tipoMartingale == "S")
             {
                 radioButtonSoros.Checked = true;
-                buttonSoros_Click();
+                HabilitarSoros();
             }
             if (tipoMartingale == "SG")
             {
                 radioButtonSorosGale.Checked = true;
-                buttonSorosGale_Click();
+                HabilitarSorosGale();
             }
 
             String aplicarMartingale = ini.IniReadString("martingale", "aplicar_martingale", "V");
@@ -298,28 +298,28 @@ namespace ConfiguradorAutotrade
             return true;
         }
 
-        private void buttonNenhumGale_Click()
+        private void HabilitarNenhumGale()
         {
             groupBoxMartingale.Enabled = false;
             groupBoxSoros.Enabled = false;
             groupBoxSorosGale.Enabled = false;
         }
 
-        private void buttonMartingale_Click()
+        private void HabilitarMartingale()
         {
             groupBoxMartingale.Enabled = true;
             groupBoxSoros.Enabled = false;
             groupBoxSorosGale.Enabled = false;
         }
 
-        private void buttonSoros_Click()
+        private void HabilitarSoros()
         {
             groupBoxMartingale.Enabled = false;
             groupBoxSoros.Enabled = true;
             groupBoxSorosGale.Enabled = false;
         }
 
-        private void buttonSorosGale_Click()
+        private void HabilitarSorosGale()
         {
             groupBoxMartingale.Enabled = false;
             groupBoxSoros.Enabled = false;
@@ -340,22 +340,22 @@ namespace ConfiguradorAutotrade
 
         private void radioButtonMartingale_Click(object sender, EventArgs e)
         {
-            buttonMartingale_Click();
+            HabilitarMartingale();
         }
 
         private void radioButtonNenhumGale_Click(object sender, EventArgs e)
         {
-            buttonNenhumGale_Click();
+            HabilitarNenhumGale();
         }
 
         private void radioButtonSoros_Click(object sender, EventArgs e)
         {
-            buttonSoros_Click();
+            HabilitarSoros();
         }
 
         private void radioButtonSorosGale_Click(object sender, EventArgs e)
         {
-            buttonSorosGale_Click();
+            HabilitarSorosGale();
         }
 
         private void buttonBuscarArquivoLicenca_Click(object sender, EventArgs e)
@@ -391,17 +391,17 @@ namespace ConfiguradorAutotrade
 
         private void checkBoxUsarBanca_CheckedChanged(object sender, EventArgs e)
         {
-            buttonSorosGale_Click();
+            HabilitarSorosGale();
         }
 
         private void radioButtonSorosgaleProximaVela_CheckedChanged(object sender, EventArgs e)
         {
-            buttonSorosGale_Click();
+            HabilitarSorosGale();
         }
 
         private void radioButtonSorosgaleProximoSinal_CheckedChanged(object sender, EventArgs e)
         {
-            buttonSorosGale_Click();
+            HabilitarSorosGale();
         }
 
         private void checkBoxTendencia_CheckedChanged(object sender, EventArgs e)
