@@ -187,10 +187,10 @@ namespace ConfiguradorAutotrade
             if (radioButtonSorosGale.Checked) tipoMartingale = "SG";
             ini.IniWriteString("martingale", "tipo_martingale", tipoMartingale);
 
-            String aplicarMartigale = "V";
-            if (radioButtonProximaVela.Checked) aplicarMartigale = "V";
-            if (radioButtonProximoSinal.Checked) aplicarMartigale = "S";
-            ini.IniWriteString("martingale", "aplicar_martingale", aplicarMartigale);
+            String aplicarMartingale = "V";
+            if (radioButtonProximaVela.Checked) aplicarMartingale = "V";
+            if (radioButtonProximoSinal.Checked) aplicarMartingale = "S";
+            ini.IniWriteString("martingale", "aplicar_martingale", aplicarMartingale);
             ini.IniWriteString("martingale", "martingale_maximo", decimalBoxMaximoGale.Text);
             ini.IniWriteString("martingale", "martingale_fator", decimalBoxFatorGale.Text);
             ini.IniWriteBool("martingale", "martingale_alternado", checkBoxGaleAlternado.Checked);
@@ -212,9 +212,9 @@ namespace ConfiguradorAutotrade
             ini.IniWriteString("martingale", "sorosgale_qtdegale", decimalBoxSorosgaleQtdeGale.Text);
 
             // CONTROLE
-            String checarAtivoFechadoFechado = "S";
-            if (!checkBoxChecarAtivoFechado.Checked) checarAtivoFechadoFechado = "N";
-            ini.IniWriteString("controle", "verifica_ativo_fechado", checarAtivoFechadoFechado);
+            String checarAtivoFechado = "S";
+            if (!checkBoxChecarAtivoFechado.Checked) checarAtivoFechado = "N";
+            ini.IniWriteString("controle", "verifica_ativo_fechado", checarAtivoFechado);
             String horarioServidor = "N";
             if (checkBoxHorarioServidor.Checked) horarioServidor = "S";
             ini.IniWriteString("controle", "horario_servidor", horarioServidor);
