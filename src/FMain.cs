@@ -362,8 +362,7 @@ namespace ConfiguradorAutotrade
         {
             openFileDialogLicenca.Filter = "Licenca (*.aut)|*.aut";
             openFileDialogLicenca.Title = "Arquivo de licença";
-            DialogResult caixa = openFileDialogLicenca.ShowDialog();
-            if (caixa == DialogResult.OK)
+            if (openFileDialogLicenca.ShowDialog() == DialogResult.OK)
             {
                 textBoxArquivoLicenca.Text = openFileDialogLicenca.FileName;
             }
